@@ -9,7 +9,6 @@ namespace UnityEngine
     {
         public float x;
         public float y;
-        public float z;
     }
 
     public class Transform
