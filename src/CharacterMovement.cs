@@ -16,39 +16,39 @@ public class CharacterMovement : MonoBehaviour
         // so about 0.028 in all, faster than a straight move.
         if (UnityEngine.Input.GetButton("Up") && UnityEngine.Input.GetButton("Left"))
         {
-            MoveUp((object) speed);
-            MoveLeft((object) speed);
+            MoveUp(speed);
+            MoveLeft(speed);
         }
         else if (UnityEngine.Input.GetButton("Up") && UnityEngine.Input.GetButton("Right"))
         {
-            MoveUp((object) speed);
-            MoveRight((object) speed);
+            MoveUp(speed);
+            MoveRight(speed);
         }
         else if (UnityEngine.Input.GetButton("Down") && UnityEngine.Input.GetButton("Left"))
         {
-            MoveDown((object) speed);
-            MoveLeft((object) speed);
+            MoveDown(speed);
+            MoveLeft(speed);
         }
         else if (UnityEngine.Input.GetButton("Down") && UnityEngine.Input.GetButton("Right"))
         {
-            MoveDown((object) speed);
-            MoveRight((object) speed);
+            MoveDown(speed);
+            MoveRight(speed);
         }
         else if (UnityEngine.Input.GetButton("Up"))
         {
-            MoveUp((object) speed);
+            MoveUp(speed);
         }
         else if (UnityEngine.Input.GetButton("Down"))
         {
-            MoveDown((object) speed);
+            MoveDown(speed);
         }
         else if (UnityEngine.Input.GetButton("Left"))
         {
-            MoveLeft((object) speed);
+            MoveLeft(speed);
         }
         else if (UnityEngine.Input.GetButton("Right"))
         {
-            MoveRight((object) speed);
+            MoveRight(speed);
         }
     }
     public virtual void MoveUp(object Speed)
